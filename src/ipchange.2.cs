@@ -18,8 +18,6 @@ using System.Net.Sockets;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using System.Management;
-using Shell32;
-using System.Data.SQLite;
 using System.Net.NetworkInformation;
 using Microsoft.Win32;
 using ChinaIp;
