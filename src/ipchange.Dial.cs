@@ -121,5 +121,54 @@ namespace ipchange
             ljbut手动更换IP.BackColor = System.Drawing.SystemColors.Control;
             ljbut手动更换IP.ForeColor = System.Drawing.SystemColors.ControlText;
         }
+
+        private void button断开连接_Click(object sender, EventArgs e)
+        {
+            DISCONNECT_拨号(Combo_宽带连接名称.Text.Trim());
+        }
+
+        /// <summary>While on, the tray shows the dial icon whenever a dial-up link is up.</summary>
+        private void checkBox拨号后显示托盘连接图标_CheckedChanged(object sender, EventArgs e)
+        {
+            timer判断拨号连接显示图标.Enabled = checkBox拨号后显示托盘连接图标.Checked;
+            notifyIcon拨号图标.Visible = false;
+            savesetup();
+        }
+
+        private void timer判断拨号连接显示图标_Tick(object sender, EventArgs e)
+        {
+            notifyIcon拨号图标.Visible = MeshworkLinkMode.Program.Fun_InternetGetConnectedState() == "电脑拨号上网";
+        }
+
+        /// <summary>ADSL多宽带电脑拨号 shows the account list in place of the single account.</summary>
+        private void comboBox宽带拨号单多选择_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            panel多帐号拨号2.Visible = comboBox宽带拨号单多选择.SelectedIndex == 1;
+            panel多帐号拨号2.BringToFront();
+            if (bool_软件是否加载完)
+            {
+                RegistryStorage.SaveInfo("宽带拨号单多选择", comboBox宽带拨号单多选择.Text);
+            }
+        }
+
+        private void checkBox清除IE缓存_Click(object sender, EventArgs e)
+        {
+            savesetup();
+        }
+
+        private void checkBox手动换ip时重复自动换ip_CheckedChanged(object sender, EventArgs e)
+        {
+            savesetup();
+        }
+
+        private void comboBox重复ip段_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            savesetup();
+        }
+
+        private void comboBox重复ip段_MouseLeave(object sender, EventArgs e)
+        {
+            savesetup();
+        }
     }
 }

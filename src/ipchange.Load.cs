@@ -139,6 +139,10 @@ namespace ipchange
             {
                 radioButton_adsl家庭宽带拨号.Checked = true;
             }
+            // the single/multi account choice stands over the ADSL radio's text
+            comboBox宽带拨号单多选择.Visible = true;
+            comboBox宽带拨号单多选择.BringToFront();
+            button断开连接.Visible = true;
         }
 
         /// <summary>

@@ -14,7 +14,6 @@ namespace ipchange
         private void button启用代理_Click(object sender, EventArgs e) { }
         private void button开始自动更换IP_Click(object sender, EventArgs e) { }
         private void button断开后自动连接_Click(object sender, EventArgs e) { }
-        private void button断开连接_Click(object sender, EventArgs e) { }
         private void button查询ip_Click(object sender, EventArgs e) { }
         private void button添加ip地址_Click(object sender, EventArgs e) { }
         private void button添加定时时间段_Click(object sender, EventArgs e) { }
@@ -25,20 +24,14 @@ namespace ipchange
         private void checkBox启用自定义重新换ip功能_Click(object sender, EventArgs e) { }
         private void checkBox启用路由器页面自动刷新功能_Click(object sender, EventArgs e) { }
         private void checkBox定时清除IP地址_Click(object sender, EventArgs e) { }
-        private void checkBox手动换ip时重复自动换ip_CheckedChanged(object sender, EventArgs e) { }
-        private void checkBox拨号后显示托盘连接图标_CheckedChanged(object sender, EventArgs e) { }
-        private void checkBox清除IE缓存_Click(object sender, EventArgs e) { }
         private void checkBox自动清除多少分钟前的ip地址_CheckStateChanged(object sender, EventArgs e) { }
         private void checkBox自动清除多少分钟前的ip地址_Click(object sender, EventArgs e) { }
         private void comboBoxip查询地址_SelectedIndexChanged(object sender, EventArgs e) { }
         private void comboBox品牌_MouseLeave(object sender, EventArgs e) { }
         private void comboBox品牌_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox宽带拨号单多选择_SelectedIndexChanged(object sender, EventArgs e) { }
         private void comboBox路由器品牌型号_Click(object sender, EventArgs e) { }
         private void comboBox路由器品牌型号_MouseLeave(object sender, EventArgs e) { }
         private void comboBox路由器品牌型号_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox重复ip段_MouseLeave(object sender, EventArgs e) { }
-        private void comboBox重复ip段_SelectedIndexChanged(object sender, EventArgs e) { }
         private void combox路由器ip地址_Click(object sender, EventArgs e) { }
         private void combox路由器ip地址_MouseLeave(object sender, EventArgs e) { }
         private void combox路由器ip地址_SelectedIndexChanged(object sender, EventArgs e) { }
@@ -57,7 +50,6 @@ namespace ipchange
         private void textBox路由器页面自动刷新_TextChanged(object sender, EventArgs e) { }
         private void timer_注册判断_Tick(object sender, EventArgs e) { }
         private void timercip_Tick(object sender, EventArgs e) { }
-        private void timer判断拨号连接显示图标_Tick(object sender, EventArgs e) { }
         private void timer定时更换_Tick(object sender, EventArgs e) { }
         private void timer定时自动清除IP地址_Tick(object sender, EventArgs e) { }
         private void timer手动换ip按钮闪动恢复_Tick(object sender, EventArgs e) { }
