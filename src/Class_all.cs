@@ -1,4 +1,6 @@
 using System;
+using System.ComponentModel;
+using System.Diagnostics;
 using System.Configuration;
 using System.Data;
 using System.Text;
@@ -101,6 +103,22 @@ namespace ipchange
                 sb.Append(chars[random.Next(chars.Length)]);
             }
             return sb.ToString();
+        }
+
+        /// <summary>
+        /// Opens a page in the browser; where the system has no shell handler for web addresses
+        /// (Mono on Linux), through xdg-open.
+        /// </summary>
+        public static void open_网页(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (Win32Exception)
+            {
+                Process.Start("xdg-open", url);
+            }
         }
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Diagnostics;
 using System.Windows.Forms;
 using ipchange;
 
@@ -34,7 +33,7 @@ namespace jqm_frm
             {
                 if (listView软件.SelectedItems.Count > 0)
                 {
-                    Process.Start(listView软件.SelectedItems[0].Tag.ToString());
+                    Class_all.open_网页(listView软件.SelectedItems[0].Tag.ToString());
                 }
             };
             Controls.Add(listView软件);

@@ -1175,7 +1175,7 @@ namespace ipchange
         private void set_luyouxinghao_路由器型号列表赋值()
         {
             // Fills the brand combo with the distinct brands from the router table, decrypted with
-            // sfsjiamdimilsd. The model combo is only cleared here.
+            // sfsjiamdimilsd, and chooses the saved brand and model again.
             try
             {
                 this.comboBox路由器品牌型号.Items.Clear();
@@ -1185,6 +1185,9 @@ namespace ipchange
                 {
                     this.comboBox品牌.Items.Add(sfsjiamdimilsd.Decrypt(s[i]));
                 }
+                // the saved router choice
+                this.comboBox品牌.Text = RegistryStorage.ReadConfiger("comboBox品牌");
+                this.comboBox路由器品牌型号.Text = RegistryStorage.ReadConfiger("comboBox路由器品牌型号");
             }
             catch (Exception er)
             {

@@ -13,7 +13,6 @@ namespace ipchange
         private void button取消代理_Click(object sender, EventArgs e) { }
         private void button启用代理_Click(object sender, EventArgs e) { }
         private void button开始自动更换IP_Click(object sender, EventArgs e) { }
-        private void button断开后自动连接_Click(object sender, EventArgs e) { }
         private void button查询ip_Click(object sender, EventArgs e) { }
         private void button添加ip地址_Click(object sender, EventArgs e) { }
         private void button添加定时时间段_Click(object sender, EventArgs e) { }
@@ -22,32 +21,18 @@ namespace ipchange
         private void buttot删除选中的代理_Click(object sender, EventArgs e) { }
         private void checkBox启用定时更换功能_Click(object sender, EventArgs e) { }
         private void checkBox启用自定义重新换ip功能_Click(object sender, EventArgs e) { }
-        private void checkBox启用路由器页面自动刷新功能_Click(object sender, EventArgs e) { }
         private void checkBox定时清除IP地址_Click(object sender, EventArgs e) { }
         private void checkBox自动清除多少分钟前的ip地址_CheckStateChanged(object sender, EventArgs e) { }
         private void checkBox自动清除多少分钟前的ip地址_Click(object sender, EventArgs e) { }
         private void comboBoxip查询地址_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox品牌_MouseLeave(object sender, EventArgs e) { }
-        private void comboBox品牌_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void comboBox路由器品牌型号_Click(object sender, EventArgs e) { }
-        private void comboBox路由器品牌型号_MouseLeave(object sender, EventArgs e) { }
-        private void comboBox路由器品牌型号_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void combox路由器ip地址_Click(object sender, EventArgs e) { }
-        private void combox路由器ip地址_MouseLeave(object sender, EventArgs e) { }
-        private void combox路由器ip地址_SelectedIndexChanged(object sender, EventArgs e) { }
         private void groupBox基本设置_Enter(object sender, EventArgs e) { }
         private void ipchange_FormClosing(object sender, FormClosingEventArgs e) { }
         private void ipchange_Resize(object sender, EventArgs e) { }
-        private void label可以登录路由器界面_Click(object sender, EventArgs e) { }
-        private void label如何另付费增加其它路由器型号版本_Click(object sender, EventArgs e) { }
-        private void label如何查看路由器内部型号及版本_Click(object sender, EventArgs e) { }
-        private void label查看路由器登录地址_Click(object sender, EventArgs e) { }
         private void linkLabel外部程序窗口监控设置_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { }
         private void linkLabel外部网页监控设置_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { }
         private void notifyIcon1_MouseClick(object sender, MouseEventArgs e) { }
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e) { }
         private void textBox自动清除多少分钟前的ip地址_TextChanged(object sender, EventArgs e) { }
-        private void textBox路由器页面自动刷新_TextChanged(object sender, EventArgs e) { }
         private void timer_注册判断_Tick(object sender, EventArgs e) { }
         private void timercip_Tick(object sender, EventArgs e) { }
         private void timer定时更换_Tick(object sender, EventArgs e) { }
@@ -55,7 +40,6 @@ namespace ipchange
         private void timer手动换ip按钮闪动恢复_Tick(object sender, EventArgs e) { }
         private void timer手动换ip按钮闪动红_Tick(object sender, EventArgs e) { }
         private void timer查询ip_Tick(object sender, EventArgs e) { }
-        private void timer自动刷新路由器功能_Tick(object sender, EventArgs e) { }
         private void toolStripButton关于软件_Click(object sender, EventArgs e) { }
         private void toolStripButton建议_Click(object sender, EventArgs e) { }
         private void toolStripButton联系我们_Click(object sender, EventArgs e) { }

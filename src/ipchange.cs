@@ -492,16 +492,9 @@ namespace ipchange {
                     checkBox更换后判断是否连接网络.Checked = true;
                 }
 
-                if (combox路由器ip地址.Text == "其它地址")
-                {
-                    textBox其它登录路由器地址.Visible = true;
-                    label如何查看登录地址.Left = textBox其它登录路由器地址.Left + textBox其它登录路由器地址.Width + 2;
-                }
-                else
-                {
-                    textBox其它登录路由器地址.Visible = false;
-                    label如何查看登录地址.Left = combox路由器ip地址.Left + combox路由器ip地址.Width + 2;
-                }
+                combox路由器ip地址.Items.AddRange(路由器常用地址);
+                combox路由器ip地址.Text = RegistryStorage.ReadConfiger("combox路由器ip地址");
+                set_其它地址显示();
                 
                 string tempstr = RegistryStorage.ReadConfiger("宽带拨号单多选择");
                 try

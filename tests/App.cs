@@ -28,7 +28,6 @@ namespace tests
 
         static App()
         {
-            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(ipchange.RegistryStorage.KeyPath, false);
             Thread ui = new Thread(() =>
             {
                 System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };

@@ -234,6 +234,13 @@ namespace standin
             string body = "";
             if (c.Request.HasEntityBody)
                 using (var r = new StreamReader(c.Request.InputStream, Encoding.UTF8)) body = r.ReadToEnd();
+            if (url == "/")
+            {
+                // the router's home page (re-read by the page refresh)
+                if (LoggedIn(c)) Send(c, 200, "text/html", "<html><body>router status</body></html>");
+                else { c.Response.AddHeader("WWW-Authenticate", "Basic realm=\"router\""); Send(c, 401, "text/plain", "login required"); }
+                return;
+            }
             bool urlKnown = false;
             foreach (string[] f in Models())
             {
