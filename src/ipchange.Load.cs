@@ -269,5 +269,20 @@ namespace ipchange
         {
             set_上网方式(radioButtonIP代理上网, 2);
         }
+
+        /// <summary>
+        /// Unregistered users wait out the free-use window before the function gn runs; false when
+        /// they close it early.
+        /// </summary>
+        private bool bp_免费使用等待(string gn)
+        {
+            if (Class_all.bool是否已注册)
+            {
+                return true;
+            }
+            frm_免费使用提示.str_gn = gn;
+            frm_免费使用提示.ShowDialog();
+            return 免费使用提示.bool等待时间已到;
+        }
     }
 }

@@ -10,15 +10,10 @@ namespace ipchange
         private void button不添加定时时间段_Click(object sender, EventArgs e) { }
         private void button停止自动更换IP_Click(object sender, EventArgs e) { }
         private void button删除时间段_Click(object sender, EventArgs e) { }
-        private void button取消代理_Click(object sender, EventArgs e) { }
-        private void button启用代理_Click(object sender, EventArgs e) { }
         private void button开始自动更换IP_Click(object sender, EventArgs e) { }
         private void button查询ip_Click(object sender, EventArgs e) { }
-        private void button添加ip地址_Click(object sender, EventArgs e) { }
         private void button添加定时时间段_Click(object sender, EventArgs e) { }
-        private void button清除地址_Click(object sender, EventArgs e) { }
         private void button确定添加时间段_Click(object sender, EventArgs e) { }
-        private void buttot删除选中的代理_Click(object sender, EventArgs e) { }
         private void checkBox启用定时更换功能_Click(object sender, EventArgs e) { }
         private void checkBox启用自定义重新换ip功能_Click(object sender, EventArgs e) { }
         private void checkBox定时清除IP地址_Click(object sender, EventArgs e) { }

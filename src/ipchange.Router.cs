@@ -6,7 +6,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ChinaIp;
-using jqm_frm;
 
 namespace ipchange
 {
@@ -184,14 +183,9 @@ namespace ipchange
             set_恢复闪动的控件();
             radioButton路由器局域网上网.Checked = true;
             get_获取网络断开后延长时间();
-            if (!Class_all.bool是否已注册)
+            if (!bp_免费使用等待("路由器换IP"))
             {
-                frm_免费使用提示.str_gn = "路由器换IP";
-                frm_免费使用提示.ShowDialog();
-                if (免费使用提示.bool等待时间已到 == false)
-                {
-                    return;
-                }
+                return;
             }
             ljbut手动更换IP.Enabled = false;
             button断开后自动连接.Enabled = false;

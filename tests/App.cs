@@ -57,7 +57,8 @@ namespace tests
                 {
                     lock (Dialogs)
                     {
-                        Dialogs.Add(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + " " + f.Text);
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        Dialogs.Add((text == null ? "" : text.GetValue(f) + " ") + f.Text);
                     }
                     f.Close();
                 }
