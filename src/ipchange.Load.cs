@@ -78,6 +78,10 @@ namespace ipchange
         /// </summary>
         private void set_显示界面()
         {
+            // the right column (mode radios, monitors, timed changes) beside the tabs
+            groupBox定时换IP.Location = new System.Drawing.Point(groupBox4.Left, groupBox4.Bottom + 6);
+            ClientSize = new System.Drawing.Size(groupBox4.Right + 6, ClientSize.Height);
+            groupBox请选择时间段.Visible = false;
             panel加载.Top = (ClientSize.Height - panel加载.Height) / 2;
             panel加载.Visible = true;
             panel加载.BringToFront();

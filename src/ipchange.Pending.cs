@@ -5,17 +5,7 @@ namespace ipchange
 {
     public partial class ipchange
     {
-        private void Textystime_Click(object sender, EventArgs e) { }
-        private void Textystime_TextChanged(object sender, EventArgs e) { }
-        private void button不添加定时时间段_Click(object sender, EventArgs e) { }
-        private void button停止自动更换IP_Click(object sender, EventArgs e) { }
-        private void button删除时间段_Click(object sender, EventArgs e) { }
-        private void button开始自动更换IP_Click(object sender, EventArgs e) { }
         private void button查询ip_Click(object sender, EventArgs e) { }
-        private void button添加定时时间段_Click(object sender, EventArgs e) { }
-        private void button确定添加时间段_Click(object sender, EventArgs e) { }
-        private void checkBox启用定时更换功能_Click(object sender, EventArgs e) { }
-        private void checkBox启用自定义重新换ip功能_Click(object sender, EventArgs e) { }
         private void checkBox定时清除IP地址_Click(object sender, EventArgs e) { }
         private void checkBox自动清除多少分钟前的ip地址_CheckStateChanged(object sender, EventArgs e) { }
         private void checkBox自动清除多少分钟前的ip地址_Click(object sender, EventArgs e) { }
@@ -23,17 +13,11 @@ namespace ipchange
         private void groupBox基本设置_Enter(object sender, EventArgs e) { }
         private void ipchange_FormClosing(object sender, FormClosingEventArgs e) { }
         private void ipchange_Resize(object sender, EventArgs e) { }
-        private void linkLabel外部程序窗口监控设置_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { }
-        private void linkLabel外部网页监控设置_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) { }
         private void notifyIcon1_MouseClick(object sender, MouseEventArgs e) { }
         private void notifyIcon1_MouseDoubleClick(object sender, MouseEventArgs e) { }
         private void textBox自动清除多少分钟前的ip地址_TextChanged(object sender, EventArgs e) { }
         private void timer_注册判断_Tick(object sender, EventArgs e) { }
-        private void timercip_Tick(object sender, EventArgs e) { }
-        private void timer定时更换_Tick(object sender, EventArgs e) { }
         private void timer定时自动清除IP地址_Tick(object sender, EventArgs e) { }
-        private void timer手动换ip按钮闪动恢复_Tick(object sender, EventArgs e) { }
-        private void timer手动换ip按钮闪动红_Tick(object sender, EventArgs e) { }
         private void timer查询ip_Tick(object sender, EventArgs e) { }
         private void toolStripButton关于软件_Click(object sender, EventArgs e) { }
         private void toolStripButton建议_Click(object sender, EventArgs e) { }
@@ -46,7 +30,6 @@ namespace ipchange
         private void 使用IP代理上网换ip方式说明ToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void 使用电脑拨号上网方式说明ToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void 使用路由器有线无线上网方式说明ToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void 启用外部程序窗口监控_Click(object sender, EventArgs e) { }
         private void 显示主界面ToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void 退出程序ToolStripMenuItem_Click(object sender, EventArgs e) { }
     }
