@@ -327,6 +327,8 @@ namespace ipchange {
             bool_软件是否加载完 = true;
             set_启用外部程序窗口监控();
             timer定时自动清除ip地址.Enabled = true;
+            timer查询ip.Enabled = true;
+            timer_注册判断.Enabled = true;
 
             if (RegistryStorage.ReadConfiger("checkBox启动软件时自动拨号").ToLower() == "true") {
                 radioButton电脑拨号上网.Checked = true;

@@ -15,7 +15,7 @@ namespace tests
     /// <summary>
     /// Runs the program's window on one UI thread for all tests, started as MainLoad.Main starts it,
     /// against the stand-ins that stubs/test starts (STANDIN_PORT, STANDIN_ROUTER_PORT, STANDIN_STATE).
-    /// Message boxes are closed and their texts kept in Dialogs.
+    /// Message boxes and the update window are closed and their texts kept in Dialogs.
     /// </summary>
     public static class App
     {
@@ -53,12 +53,12 @@ namespace tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
             {
-                if (f.GetType().Name.Contains("MessageBox"))
+                if (f.GetType().Name.Contains("MessageBox") || f is ipchange.updatefrm)
                 {
                     lock (Dialogs)
                     {
                         FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        Dialogs.Add((text == null ? "" : text.GetValue(f) + " ") + f.Text);
+                        Dialogs.Add((text == null ? string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) : text.GetValue(f)) + " " + f.Text);
                     }
                     f.Close();
                 }
