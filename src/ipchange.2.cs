@@ -306,8 +306,7 @@ namespace ipchange
         /// <summary>
         /// Runs one manual IP change. It first checks that a usable dial mode is chosen. It then
         /// runs the dial on a worker thread and records the resulting IP. When a named connection
-        /// other than the default "宽带连接" is chosen, the mode checks are skipped; the dial
-        /// settings are checked in every case.
+        /// other than the default "宽带连接" is chosen, all the mode checks are skipped.
         /// </summary>
         private void ljbut手动更换IP_Click(object sender, System.EventArgs e)
         {
@@ -361,11 +360,11 @@ namespace ipchange
                     MessageBox.Show("请选择拨号方式才能换IP!", "提示");
                     return;
                 }
-            }
-            //判断能否换ip
-            if (get_判断是否可以换ip() == false)
-            {
-                return;
+                //判断能否换ip
+                if (get_判断是否可以换ip() == false)
+                {
+                    return;
+                }
             }
             // Loads the wait time used after disconnecting, before the dial thread reads it.
             get_获取网络断开后延长时间();

@@ -207,7 +207,8 @@ namespace ipchange
             {
                 MessageBox.Show("请先填写清除多少分钟前的地址！", "提示");
                 textBox自动清除多少分钟前的ip地址.Focus();
-                checkBox自动清除多少分钟前的ip地址.Checked = false;
+                // through CheckState, so that CheckStateChanged unlocks the minutes box again
+                checkBox自动清除多少分钟前的ip地址.CheckState = CheckState.Unchecked;
                 return;
             }
             set_启动清除ip定时器();

@@ -50,14 +50,25 @@ namespace tests
         }
 
         [Fact]
-        public void NoUserNameSaysWhatIsMissingAndDialsNothing()
+        public void NoUserNameStopsTheDefaultConnectionAndFailsANamedEntrysDial()
         {
             ipchange.ipchange form = DialForm("");
             string rasdialLog = Path.Combine(App.State, "rasdial.log");
             long before = File.Exists(rasdialLog) ? new FileInfo(rasdialLog).Length : 0;
-            App.Ui(() => form.ljbut手动更换IP.PerformClick());
+            Label mode = App.Get<Label>(form, "label_上网方式");
+            string detected = App.Ui(() => mode.Text);
+            App.Ui(() =>
+            {
+                mode.Text = "电脑拨号上网";
+                form.Combo_宽带连接名称.Text = "宽带连接";
+                form.radioButton_adsl家庭宽带拨号.Checked = true;
+                form.ljbut手动更换IP.PerformClick();
+            });
             Assert.Contains(App.Log(form), l => l.Contains("请先填写宽带拨号用户名"));
             Assert.Equal(before, File.Exists(rasdialLog) ? new FileInfo(rasdialLog).Length : 0);
+
+            App.Ui(() => { mode.Text = detected; form.Combo_宽带连接名称.Text = "测试宽带1"; form.ljbut手动更换IP.PerformClick(); });
+            Assert.Contains(App.Log(form), l => l.Contains("错误 691"));
         }
 
         [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -30,6 +31,7 @@ namespace tests
             App.Ui(() =>
             {
                 settings.checkBox托盘图标提醒.Checked = true;
+                settings.checkBox声音提醒.Checked = true;
                 settings.checkBox修改计算机名称.Checked = true;
                 settings.checkBox更换IP快捷键.Checked = true;
                 settings.comboBox热键2.Text = "Ctrl+F2";
@@ -42,7 +44,7 @@ namespace tests
             Assert.Equal(3, App.Main.int_提前提示换ip);
 
             ipchange.ipchange restarted = App.Start(App.Host);
-            Assert.True(restarted.b_托盘图标提醒 && restarted.b_修改计算机名称);
+            Assert.True(restarted.b_托盘图标提醒 && restarted.b_声音提醒 && restarted.b_修改计算机名称);
             App.Ui(() => settings.get_设置());
             Assert.Equal("Ctrl+F2", App.Ui(() => settings.comboBox热键2.Text));
             App.Call(restarted, "insertnewip", "9.9.9.9");
@@ -50,9 +52,11 @@ namespace tests
             string calls = File.ReadAllText(Path.Combine(App.State, "calls.log"));
             Assert.Contains("SetComputerNameEx", calls);
             Assert.Contains("RegisterHotKey", calls);
+            // the reminder plays the sound file shipped beside the program (a missing one ends the program)
+            Assert.True(File.Exists(Path.Combine(ipchange.Class_all.str_软件运行目录, "sound.wav")));
             App.Ui(() => restarted.Hide());
             ipchange.MainLoad.form_main = App.Main;
-            App.Ui(() => settings.checkBox修改计算机名称.Checked = settings.checkBox更换IP快捷键.Checked = false);
+            App.Ui(() => settings.checkBox修改计算机名称.Checked = settings.checkBox更换IP快捷键.Checked = settings.checkBox声音提醒.Checked = false);
             App.Call(settings, "button保存_Click");
         }
 
@@ -89,10 +93,11 @@ namespace tests
             ipchange.ipchange form = App.Main;
             CheckBox auto = App.Get<CheckBox>(form, "checkBox自动清除多少分钟前的ip地址");
             TextBox minutes = App.Get<TextBox>(form, "textBox自动清除多少分钟前的ip地址");
-            App.Ui(() => { minutes.Text = ""; auto.Checked = true; });
+            App.Ui(() => { minutes.Text = ""; auto.Checked = false; });
             App.Dialogs.Clear();
-            App.Call(form, "checkBox自动清除多少分钟前的ip地址_Click");
+            App.Ui(() => typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(auto, new object[] { EventArgs.Empty }));
             Assert.False(App.Ui(() => auto.Checked));
+            Assert.True(App.Ui(() => minutes.Enabled));
             Assert.Contains(App.Dialogs, d => d.Contains("请先填写清除多少分钟前的地址"));
 
             App.Ui(() =>
