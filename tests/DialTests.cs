@@ -69,6 +69,9 @@ namespace tests
 
             App.Ui(() => { mode.Text = detected; form.Combo_宽带连接名称.Text = "测试宽带1"; form.ljbut手动更换IP.PerformClick(); });
             Assert.Contains(App.Log(form), l => l.Contains("错误 691"));
+            // the failed dial hung the line up: dial it again as the other tests found it
+            App.Ui(() => { form.textBox拨号用户名.Text = "user1"; form.ljbut手动更换IP.PerformClick(); });
+            Assert.NotEqual("", App.Ip());
         }
 
         [Fact]

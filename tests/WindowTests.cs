@@ -56,7 +56,7 @@ namespace tests
             Assert.True(File.Exists(Path.Combine(ipchange.Class_all.str_软件运行目录, "sound.wav")));
             App.Ui(() => restarted.Hide());
             ipchange.MainLoad.form_main = App.Main;
-            App.Ui(() => settings.checkBox修改计算机名称.Checked = settings.checkBox更换IP快捷键.Checked = settings.checkBox声音提醒.Checked = false);
+            App.Ui(() => settings.checkBox托盘图标提醒.Checked = settings.checkBox修改计算机名称.Checked = settings.checkBox更换IP快捷键.Checked = settings.checkBox声音提醒.Checked = false);
             App.Call(settings, "button保存_Click");
         }
 
