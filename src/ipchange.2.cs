@@ -440,8 +440,9 @@ namespace ipchange
 
         /// <summary>
         /// Runs one automatic IP change in the selected connection mode. It calls itself to retry
-        /// on failure or when the new IP was seen before. It ends by recording the IP. Unregistered
-        /// users are blocked, and the auto-change button is disabled.
+        /// on failure or, up to int_IP重复最多重拨次数 times in a row, when the new IP was seen
+        /// before. It ends by recording the IP once. Unregistered users are blocked, and the
+        /// auto-change button is disabled.
         /// </summary>
         public void changip()
         {
@@ -513,12 +514,16 @@ namespace ipchange
             }
             // The duplicate check applies only during registered automatic runs with a known IP. A
             // repeat triggers a full new change.
-            if (CheckIP重复时自动重新拨号.Checked && Textip.Text != "" && button开始自动更换IP.Enabled == false && Class_all.bool是否已注册)
+            if (CheckIP重复时自动重新拨号.Checked && Textip.Text != "" && button开始自动更换IP.Enabled == false && Class_all.bool是否已注册 && int_IP重复重拨次数 < int_IP重复最多重拨次数)
             {
                 if (bplistip())//检查ip地址是否重复
                 {
                     add_运行状态("IP出现重复，正在重新拨号");
+                    int_IP重复重拨次数++;
                     changip();
+                    int_IP重复重拨次数--;
+                    // The new change has recorded its IP and run the after-change actions.
+                    return;
                 }
             }
 
@@ -576,14 +581,16 @@ namespace ipchange
                 yanshi.yanshi(1000);
                 get_当前IP地址();
                 // Applies to manual changes only, where the auto button is still enabled. A
-                // repeated IP causes another full dial cycle.
-                if (checkBox手动换ip时重复自动换ip.Checked && button开始自动更换IP.Enabled && Textip.Text != "")
+                // repeated IP causes another full dial cycle, up to int_IP重复最多重拨次数 in a row.
+                if (checkBox手动换ip时重复自动换ip.Checked && button开始自动更换IP.Enabled && Textip.Text != "" && int_IP重复重拨次数 < int_IP重复最多重拨次数)
                 {
                     add_运行状态("判断ip地址是否重复.....");
                     if (bplistip())//检查ip地址是否重复
                     {
                         add_运行状态("IP出现重复，正在重新拨号!");
+                        int_IP重复重拨次数++;
                         get_拨号_重新换IP地址();
+                        int_IP重复重拨次数--;
                     }
                 }
                 if (checkBox清除IE缓存.Checked)
@@ -657,16 +664,17 @@ namespace ipchange
                 try
                 {
                     string[] splist1 = ipsrtdfgdf.Split('.');
-                    // An IP with fewer than three dots makes the indexing throw. The full text is
-                    // then used as the prefix.
-                    ipsrtd = splist1[0] + "." + splist1[1] + "." + splist1[2];
+                    // The first three segments with their dot, so 1.2.3 does not match 1.2.30. An
+                    // IP with fewer than two dots makes the indexing throw; the full text is then
+                    // compared whole.
+                    ipsrtd = splist1[0] + "." + splist1[1] + "." + splist1[2] + ".%";
                 }
                 catch { }
             }
             bool bool重写ip = false;
             try
             {
-                DataRow[] ipyy = dt_ip列表.Select("ip like '" + ipsrtd + "%'");
+                DataRow[] ipyy = dt_ip列表.Select("ip like '" + ipsrtd + "'");
                 if (ipyy.Length > 0)
                 {
                     return true;
@@ -1001,27 +1009,25 @@ namespace ipchange
                     // The text is passed through Class_半角全角转换.ToDBC before parsing. Text that does
                     // not parse leaves 0.
                     int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的mac地址.Text), out iint);
-                    if (iint < 0)
+                    // A negative value purges nothing here; the fixed-time purge below still runs.
+                    if (iint >= 0)
                     {
-                        // A negative value returns from inside the try, so the re-enable step
-                        // below never runs and the timer stays off.
-                        return;
-                    }
-                    // Example: 30 minutes at 10:00 gives a cutoff of 09:30, and every row stamped
-                    // earlier than that is removed. A value of 0 removes every row older than now.
-                    DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - iint);
-                    DataRow[] dr删除 = dt_mac列表.Select("ghtimer<'" + dt清除时间.ToString("yyyy-MM-dd HH:mm:ss") + "'");
-                    if (dr删除.Length > 0)
-                    {
-                        for (int i = 0; i < dr删除.Length; i++)
+                        // Example: 30 minutes at 10:00 gives a cutoff of 09:30, and every row stamped
+                        // earlier than that is removed. A value of 0 removes every row older than now.
+                        DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - iint);
+                        DataRow[] dr删除 = dt_mac列表.Select("ghtimer<'" + dt清除时间.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                        if (dr删除.Length > 0)
                         {
-                            // The matches are collected before any row is removed, so deleting
-                            // does not disturb the filter.
-                            dt_mac列表.Rows.Remove(dr删除[i]);
+                            for (int i = 0; i < dr删除.Length; i++)
+                            {
+                                // The matches are collected before any row is removed, so deleting
+                                // does not disturb the filter.
+                                dt_mac列表.Rows.Remove(dr删除[i]);
+                            }
+                            //重新导出
+                            readto_listViewipmac地址列表();
+                            save_mac历史文件();
                         }
-                        //重新导出
-                        readto_listViewipmac地址列表();
-                        save_mac历史文件();
                     }
                 }
                 if (checkBox定时清除mac地址.Checked)

@@ -165,20 +165,19 @@ namespace ipchange
                 {
                     int iint = 0;
                     int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的ip地址.Text), out iint);
-                    if (iint < 0)
+                    if (iint >= 0)
                     {
-                        return;
-                    }
-                    DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - iint);
-                    DataRow[] dr删除 = dt_ip列表.Select("ghtimer<'" + dt清除时间.ToString("yyyy-MM-dd HH:mm:ss") + "'");
-                    if (dr删除.Length > 0)
-                    {
-                        foreach (DataRow dr in dr删除)
+                        DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - iint);
+                        DataRow[] dr删除 = dt_ip列表.Select("ghtimer<'" + dt清除时间.ToString("yyyy-MM-dd HH:mm:ss") + "'");
+                        if (dr删除.Length > 0)
                         {
-                            dt_ip列表.Rows.Remove(dr);
+                            foreach (DataRow dr in dr删除)
+                            {
+                                dt_ip列表.Rows.Remove(dr);
+                            }
+                            readto_listViewip地址列表();
+                            save_ip文件();
                         }
-                        readto_listViewip地址列表();
-                        save_ip文件();
                     }
                 }
                 if (checkBox定时清除IP地址.Checked && DateTime.Now.ToString("HH:mm") == dateTimePicker定时清除IP地址.Value.ToString("HH:mm"))

@@ -195,6 +195,9 @@ namespace ipchange {
         public bool post_路由器 = false;
         public bool ping是否联网 = false;
         public bool b_拨号结果 = false;
+        // Redials for a repeated IP that are in progress, and how many may run in a row.
+        private int int_IP重复重拨次数 = 0;
+        private const int int_IP重复最多重拨次数 = 5;
 
         public bool b_托盘图标提醒 = false;
         public bool b_修改计算机名称 = false;
@@ -377,6 +380,7 @@ namespace ipchange {
                 Graphics g = this.CreateGraphics();
                 axisX = g.DpiX;
                 axisY = g.DpiY;
+                g.Dispose();
                 if (axisX == 96 && axisY == 96) {
                     返回 = true;
                 }

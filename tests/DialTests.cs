@@ -95,19 +95,44 @@ namespace tests
         }
 
         [Fact]
+        public void ManualChangeRedialsARepeatedIpAtMostFiveTimes()
+        {
+            ipchange.ipchange form = DialForm("user1");
+            CheckBox repeat = App.Get<CheckBox>(form, "checkBox手动换ip时重复自动换ip");
+            string rasdialLog = Path.Combine(App.State, "rasdial.log");
+            string pool = Path.Combine(App.State, "pool.txt");
+            File.WriteAllText(pool, "10.20.30.40\n");
+            try
+            {
+                App.Ui(() => { repeat.Checked = false; form.ljbut手动更换IP.PerformClick(); });
+                int before = File.ReadAllLines(rasdialLog).Length;
+                App.Ui(() => { repeat.Checked = true; form.ljbut手动更换IP.PerformClick(); });
+                Assert.Equal(6, File.ReadAllLines(rasdialLog).Skip(before).Count(l => !l.Contains("/DISCONNECT")));
+            }
+            finally
+            {
+                File.Delete(pool);
+                App.Ui(() => repeat.Checked = false);
+            }
+        }
+
+        [Fact]
         public void RepeatRuleComparesThreeOrFourIpSegments()
         {
             ipchange.ipchange form = App.Main;
             App.Ui(() =>
             {
-                form.dt_ip列表.Rows.Add("9.8.7.6", DateTime.Now);
+                form.dt_ip列表.Rows.Add("9.8.7.60", DateTime.Now);
                 ComboBox segments = App.Get<ComboBox>(form, "comboBox重复ip段");
                 form.Textip.Text = "9.8.7.200";
                 segments.Text = "判断三个IP段";
                 Assert.True(form.bplistip());
-                segments.Text = "判断四个IP段";
+                form.Textip.Text = "9.8.70.1";
                 Assert.False(form.bplistip());
+                segments.Text = "判断四个IP段";
                 form.Textip.Text = "9.8.7.6";
+                Assert.False(form.bplistip());
+                form.Textip.Text = "9.8.7.60";
                 Assert.True(form.bplistip());
             });
         }
