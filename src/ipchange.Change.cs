@@ -92,9 +92,9 @@ namespace ipchange
                     if (two拨号品牌 != "")
                     {
                         two拨号品牌 = jiami.Decrypt(two拨号品牌);
-                        string[] splist226 = two拨号品牌.Split('|');
-                        comboBox品牌.Text = splist226[0];
-                        comboBox路由器品牌型号.Text = splist226[1];
+                        string[] splist品牌型号 = two拨号品牌.Split('|');
+                        comboBox品牌.Text = splist品牌型号[0];
+                        comboBox路由器品牌型号.Text = splist品牌型号[1];
                     }
                 }
                 catch { }
@@ -133,9 +133,9 @@ namespace ipchange
                     // string.
                     if (serverstr != "" && serverstr != "null")
                     {
-                        string[] splist273 = serverstr.Split('|');
-                        MainLoad.form_软件设置.checkBox更换IP快捷键.Checked = bool.Parse(splist273[0]);	//是否支持热键
-                        MainLoad.form_软件设置.comboBox热键2.Text = splist273[1];			//热键键位
+                        string[] splist软件参数 = serverstr.Split('|');
+                        MainLoad.form_软件设置.checkBox更换IP快捷键.Checked = bool.Parse(splist软件参数[0]);	//是否支持热键
+                        MainLoad.form_软件设置.comboBox热键2.Text = splist软件参数[1];			//热键键位
                         // The hotkey is registered only when the stored flag enables it.
                         if (MainLoad.form_软件设置.checkBox更换IP快捷键.Checked == true)//是否支持热键
                         {
@@ -153,9 +153,9 @@ namespace ipchange
                     eight路由器刷新 = jiami.Decrypt(GetWebService.GetKeyValue(GetWebService.user_datatable, "eighth"));
                     if (eight路由器刷新 != "" && eight路由器刷新 != "null")
                     {
-                        string[] splist289 = eight路由器刷新.Split('|');
-                        checkBox启用路由器页面自动刷新功能.Checked = bool.Parse(splist289[0]);
-                        textBox路由器页面自动刷新.Text = splist289[1];
+                        string[] splist路由器刷新 = eight路由器刷新.Split('|');
+                        checkBox启用路由器页面自动刷新功能.Checked = bool.Parse(splist路由器刷新[0]);
+                        textBox路由器页面自动刷新.Text = splist路由器刷新[1];
                     }
                 }
                 catch { }
@@ -181,12 +181,12 @@ namespace ipchange
                     // Unlike most keys, "eleven" is stored unencrypted. Its format is
                     // bool|minutes|bool|time-of-day.
                     eleven清除地址 = GetWebService.GetKeyValue(GetWebService.user_datatable, "eleven");
-                    string[] splist311 = eleven清除地址.Split('|');
+                    string[] splist清除地址 = eleven清除地址.Split('|');
 
-                    checkBox自动清除多少分钟前的ip地址.Checked = bool.Parse(splist311[0]);
-                    textBox自动清除多少分钟前的ip地址.Text = splist311[1];
-                    checkBox定时清除IP地址.Checked = bool.Parse(splist311[2]);
-                    dateTimePicker定时清除IP地址.Value = DateTime.Parse(splist311[3]);
+                    checkBox自动清除多少分钟前的ip地址.Checked = bool.Parse(splist清除地址[0]);
+                    textBox自动清除多少分钟前的ip地址.Text = splist清除地址[1];
+                    checkBox定时清除IP地址.Checked = bool.Parse(splist清除地址[2]);
+                    dateTimePicker定时清除IP地址.Value = DateTime.Parse(splist清除地址[3]);
                 }
                 catch { }
             }
@@ -244,11 +244,11 @@ namespace ipchange
 
 
             }
-            catch (Exception ert)
+            catch (Exception er)
             {
                 // Any failure is logged, reported to the user and then handed to
                 // jqm_zc.killAllProcess, so startup does not continue with half-loaded settings.
-                add_运行状态(ert.Message);
+                add_运行状态(er.Message);
                 Application.DoEvents();
                 MessageBox.Show("初始化网络配置数据错误：请重新打开软件试试！", "初始化失败提示");
                 jqm_zc.killAllProcess();
@@ -271,18 +271,18 @@ namespace ipchange
             try
             {
 
-                string[] splist732 = GetWebService.GetKeyValue(GetWebService.ipchange_datatable, "cxtd").Split(';');
-                for (int i = 0; i < splist732.Length; i++)
+                string[] splist查询通道 = GetWebService.GetKeyValue(GetWebService.ipchange_datatable, "cxtd").Split(';');
+                for (int i = 0; i < splist查询通道.Length; i++)
                 {
                     // Items are appended without clearing, so each call adds the whole list again.
-                    this.comboBoxipip查询通道.Items.Add(splist732[i]);
+                    this.comboBoxipip查询通道.Items.Add(splist查询通道[i]);
 
                     try
                     {
-                        if (splist732[i] == RegistryStorage.ReadConfiger("ip查询通道"))
+                        if (splist查询通道[i] == RegistryStorage.ReadConfiger("ip查询通道"))
                         {
 
-                            this.comboBoxipip查询通道.Text = splist732[i];
+                            this.comboBoxipip查询通道.Text = splist查询通道[i];
                         }
                     }
                     catch { }
@@ -290,11 +290,11 @@ namespace ipchange
                 if (this.comboBoxipip查询通道.Text == "")
                 {
                     // Falls back to the first channel when the saved one is not in the list.
-                    this.comboBoxipip查询通道.Text = splist732[0];
+                    this.comboBoxipip查询通道.Text = splist查询通道[0];
                 }
                 if (Class_all.bool是否已注册 == false)
                 {
-                    this.comboBoxipip查询通道.Text = splist732[0];
+                    this.comboBoxipip查询通道.Text = splist查询通道[0];
                 }
             }
             catch { }
@@ -324,16 +324,16 @@ namespace ipchange
                 // no network stops the change.
                 if (label_上网方式.Text == "路由器有线、无线上网")
                 {
-                    string sws = MeshworkLinkMode.Program.Fun_InternetGetConnectedState();
-                    if (sws == "电脑拨号上网")
+                    string str上网方式 = MeshworkLinkMode.Program.Fun_InternetGetConnectedState();
+                    if (str上网方式 == "电脑拨号上网")
                         get_上网方式();
-                    else if (sws == "路由器有线、无线上网")
+                    else if (str上网方式 == "路由器有线、无线上网")
                     {
                         MessageBox.Show("当前上网方式是【" + label_上网方式.Text + "】,点击确定转到【" + label_上网方式.Text + "】界面使用换IP功能！" + "\r\n\r\n如需了解 【" + tabControl1.TabPages[tabControl1.SelectedIndex].Text + "】 使用说明请点击最上面菜单[软件教程]", "提示");
                         tabControl1.SelectedIndex = 1;
                         return;
                     }
-                    else if (sws == "未连接网络")
+                    else if (str上网方式 == "未连接网络")
                     {
                         MessageBox.Show("检测到未连接网络，请先连接网络或者重新打开软件！", "提示");
                         return;
@@ -543,7 +543,7 @@ namespace ipchange
             // controls from a worker thread.
             Control.CheckForIllegalCrossThreadCalls = false;
             Yanshi yanshi = new Yanshi();
-            string ccfgxxe = ""; string erer = "";
+            string str号码参数 = ""; string str域参数 = "";
             string username = "";
             string pwd = "";
 
@@ -564,18 +564,18 @@ namespace ipchange
                 // connect_拨号.
                 if (radioButton_adsl家庭宽带拨号.Checked == false)
                 {
-                    ccfgxxe = "/PHONE:" + textBox拨号号码.Text;
-                    erer = "/DomAin:";
+                    str号码参数 = "/PHONE:" + textBox拨号号码.Text;
+                    str域参数 = "/DomAin:";
                 }
 
-                string wangkamingcheng = Combo_宽带连接名称.Text.Trim();
+                string str宽带连接名称 = Combo_宽带连接名称.Text.Trim();
                 // Index 1 means connections are used in turn. form_换ip设置 replaces the name and
                 // credentials by ref with the next entry in the rotation.
                 if (comboBox宽带拨号单多选择.SelectedIndex == 1)//轮流使用宽带连接
                 {
-                    form_换ip设置.get_当前要使用的宽带连接(ref wangkamingcheng, ref username, ref pwd);
+                    form_换ip设置.get_当前要使用的宽带连接(ref str宽带连接名称, ref username, ref pwd);
                 }
-                b_拨号结果 = connect_拨号(wangkamingcheng, username, pwd, erer, ccfgxxe);
+                b_拨号结果 = connect_拨号(str宽带连接名称, username, pwd, str域参数, str号码参数);
                 add_运行状态("拨号完成，等待查询ip地址......");
                 // Waits one second so the new connection is up before the IP lookup.
                 yanshi.yanshi(1000);
@@ -657,25 +657,25 @@ namespace ipchange
 
         public bool bplistip()
         {
-            string ipsrtdfgdf = Textip.Text.Trim();
-            string ipsrtd = Textip.Text.Trim();
+            string ip当前 = Textip.Text.Trim();
+            string ip匹配 = Textip.Text.Trim();
             if (comboBox重复ip段.Text == "判断三个IP段")
             {
                 try
                 {
-                    string[] splist1 = ipsrtdfgdf.Split('.');
+                    string[] splist1 = ip当前.Split('.');
                     // The first three segments with their dot, so 1.2.3 does not match 1.2.30. An
                     // IP with fewer than two dots makes the indexing throw; the full text is then
                     // compared whole.
-                    ipsrtd = splist1[0] + "." + splist1[1] + "." + splist1[2] + ".%";
+                    ip匹配 = splist1[0] + "." + splist1[1] + "." + splist1[2] + ".%";
                 }
                 catch { }
             }
             bool bool重写ip = false;
             try
             {
-                DataRow[] ipyy = dt_ip列表.Select("ip like '" + ipsrtd + "'");
-                if (ipyy.Length > 0)
+                DataRow[] dr重复 = dt_ip列表.Select("ip like '" + ip匹配 + "'");
+                if (dr重复.Length > 0)
                 {
                     return true;
                 }
@@ -696,18 +696,18 @@ namespace ipchange
             // the reading, but rows added before it stay.
             try
             {
-                StreamReader yy = new StreamReader(ip_保存文件);
-                while (yy.Peek() > -1)
+                StreamReader sr = new StreamReader(ip_保存文件);
+                while (sr.Peek() > -1)
                 {
-                    string yuuh = yy.ReadLine();
-                    if (yuuh.Trim() == "")
+                    string line = sr.ReadLine();
+                    if (line.Trim() == "")
                     {
                         continue;
                     }
-                    string[] splist1 = yuuh.Split('|');
+                    string[] splist1 = line.Split('|');
                     inserintodtip(splist1[0], splist1[1]);
                 }
-                yy.Close();
+                sr.Close();
             }
             catch { }
             readto_listViewip地址列表();
@@ -771,17 +771,17 @@ namespace ipchange
                 {
                     // One timestamp string is shared by the list, the table and the file line, so
                     // all three stay identical.
-                    string xinjhuan_mac = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    string str更换时间 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     // The entries are taken from Textip.Text and not from the ip argument. The
                     // argument only guards against blank input and is passed on.
                     ListViewItem lvi = this.listViewip地址列表.Items.Add(Textip.Text.Trim());
-                    lvi.SubItems.Add(xinjhuan_mac);
+                    lvi.SubItems.Add(str更换时间);
 
                     this.listViewip地址列表.EnsureVisible(this.listViewip地址列表.Items.Count - 1);
                     this.listViewip地址列表.Items[this.listViewip地址列表.Items.Count - 1].Selected = true;
-                    inserintodtip(Textip.Text.Trim(), xinjhuan_mac);
+                    inserintodtip(Textip.Text.Trim(), str更换时间);
                     // The file is appended to, not rewritten.
-                    insetintoipwj(Textip.Text.Trim() + "|" + xinjhuan_mac);
+                    insetintoipwj(Textip.Text.Trim() + "|" + str更换时间);
 
                 }
             }
@@ -856,13 +856,13 @@ namespace ipchange
 
                 if (bool_软件是否加载完)
                 {
-                    string xinjhuan_mac = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    string str更换时间 = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                     ListViewItem lvi = this.listViewMac记录.Items.Add(mac);
-                    lvi.SubItems.Add(xinjhuan_mac);
+                    lvi.SubItems.Add(str更换时间);
                     this.listViewMac记录.EnsureVisible(this.listViewMac记录.Items.Count - 1);
                     this.listViewMac记录.Items[this.listViewMac记录.Items.Count - 1].Selected = true;
-                    inserintodtmac(mac, xinjhuan_mac);
-                    insetinto_mac_文件(mac + "|" + xinjhuan_mac);
+                    inserintodtmac(mac, str更换时间);
+                    insetinto_mac_文件(mac + "|" + str更换时间);
                 }
             }
             catch { }
@@ -892,18 +892,18 @@ namespace ipchange
             // file, then rebuilds the MAC list view. A line without '|' ends the reading early.
             try
             {
-                StreamReader yy = new StreamReader(mac_保存文件);
-                while (yy.Peek() > -1)
+                StreamReader sr = new StreamReader(mac_保存文件);
+                while (sr.Peek() > -1)
                 {
-                    string yuuh = yy.ReadLine();
-                    if (yuuh.Trim() == "")
+                    string line = sr.ReadLine();
+                    if (line.Trim() == "")
                     {
                         continue;
                     }
-                    string[] splist1 = yuuh.Split('|');
+                    string[] splist1 = line.Split('|');
                     inserintodtmac(splist1[0], splist1[1]);
                 }
-                yy.Close();
+                sr.Close();
             }
             catch { }
             readto_listViewipmac地址列表();
@@ -965,21 +965,20 @@ namespace ipchange
         }
 
         /// <summary>
-        /// The ip parameter holds a MAC address here. Blank values and unparsable times are
-        /// dropped.
+        /// Appends one row to the MAC table. Blank values and unparsable times are dropped.
         /// </summary>
-        private void inserintodtmac(string ip, string ghtimer)
+        private void inserintodtmac(string mac, string ghtimer)
         {
             try
             {
-                if (ip.Trim() == "")
+                if (mac.Trim() == "")
                 {
                     return;
                 }
-                DataRow drip = dt_mac列表.NewRow();
-                drip["mac"] = ip;
-                drip["ghtimer"] = DateTime.Parse(ghtimer);
-                dt_mac列表.Rows.Add(drip);
+                DataRow drmac = dt_mac列表.NewRow();
+                drmac["mac"] = mac;
+                drmac["ghtimer"] = DateTime.Parse(ghtimer);
+                dt_mac列表.Rows.Add(drmac);
             }
             catch { }
         }
@@ -1005,16 +1004,16 @@ namespace ipchange
             {
                 if (checkBox自动清除多少分钟前的mac地址.Checked)
                 {
-                    int iint = 0;
+                    int int分钟数 = 0;
                     // The text is passed through Class_半角全角转换.ToDBC before parsing. Text that does
                     // not parse leaves 0.
-                    int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的mac地址.Text), out iint);
+                    int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的mac地址.Text), out int分钟数);
                     // A negative value purges nothing here; the fixed-time purge below still runs.
-                    if (iint >= 0)
+                    if (int分钟数 >= 0)
                     {
                         // Example: 30 minutes at 10:00 gives a cutoff of 09:30, and every row stamped
                         // earlier than that is removed. A value of 0 removes every row older than now.
-                        DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - iint);
+                        DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - int分钟数);
                         DataRow[] dr删除 = dt_mac列表.Select("ghtimer<'" + dt清除时间.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                         if (dr删除.Length > 0)
                         {
@@ -1084,11 +1083,11 @@ namespace ipchange
             // already running.
             try
             {
-                int iint = 0;
+                int int分钟数 = 0;
                 if (checkBox自动清除多少分钟前的mac地址.Checked)
                 {
-                    int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的mac地址.Text), out iint);
-                    if (iint > 0 && timer定时清除mac.Enabled == false)
+                    int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的mac地址.Text), out int分钟数);
+                    if (int分钟数 > 0 && timer定时清除mac.Enabled == false)
                     {
                         timer定时清除mac.Enabled = true;
                     }
@@ -1229,7 +1228,7 @@ namespace ipchange
         /// </summary>
         private bool get_路由器型号数据()
         {
-            bool boolyue=false;
+            bool bool找到连接地址=false;
             try
             {
                 // Reset first, so a failed lookup cannot leave the previous model's URL in use.
@@ -1269,19 +1268,19 @@ namespace ipchange
                 bool.TryParse(sfsjiamdimilsd.Decrypt(dr[0]["webdianji_kaitong"].ToString().Trim()), out bool_web_dianjj);
                 if (url_路由器连接 == "")
                 {
-                    boolyue = false;
+                    bool找到连接地址 = false;
 
                 }
                 else
                 {
-                    boolyue = true;
+                    bool找到连接地址 = true;
                 }
             }
-            catch (Exception eww)
+            catch (Exception er)
             {
-                add_运行状态(eww.Message);
+                add_运行状态(er.Message);
             }
-            return boolyue;
+            return bool找到连接地址;
         }
         #endregion
         /// <summary>

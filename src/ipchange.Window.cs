@@ -163,11 +163,11 @@ namespace ipchange
             {
                 if (checkBox自动清除多少分钟前的ip地址.Checked)
                 {
-                    int iint = 0;
-                    int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的ip地址.Text), out iint);
-                    if (iint >= 0)
+                    int int分钟数 = 0;
+                    int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的ip地址.Text), out int分钟数);
+                    if (int分钟数 >= 0)
                     {
-                        DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - iint);
+                        DateTime dt清除时间 = DateTime.Now.AddMinutes(0 - int分钟数);
                         DataRow[] dr删除 = dt_ip列表.Select("ghtimer<'" + dt清除时间.ToString("yyyy-MM-dd HH:mm:ss") + "'");
                         if (dr删除.Length > 0)
                         {
@@ -226,9 +226,9 @@ namespace ipchange
         /// <summary>Starts the purge timer while a purge mode is on.</summary>
         private void set_启动清除ip定时器()
         {
-            int iint;
-            int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的ip地址.Text), out iint);
-            if ((checkBox自动清除多少分钟前的ip地址.Checked && iint > 0) || checkBox定时清除IP地址.Checked)
+            int int分钟数;
+            int.TryParse(Class_半角全角转换.ToDBC(textBox自动清除多少分钟前的ip地址.Text), out int分钟数);
+            if ((checkBox自动清除多少分钟前的ip地址.Checked && int分钟数 > 0) || checkBox定时清除IP地址.Checked)
             {
                 timer定时自动清除ip地址.Enabled = true;
             }

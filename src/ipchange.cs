@@ -502,19 +502,19 @@ namespace ipchange {
                 combox路由器ip地址.Text = RegistryStorage.ReadConfiger("combox路由器ip地址");
                 set_其它地址显示();
                 
-                string tempstr = RegistryStorage.ReadConfiger("宽带拨号单多选择");
+                string str宽带拨号单多选择 = RegistryStorage.ReadConfiger("宽带拨号单多选择");
                 try
                 {
                     dateTimePicker定时清除IP地址.Value = DateTime.Parse(RegistryStorage.ReadConfiger("dateTimePicker定时清除IP地址"));
                 }
                 catch { }
-                if (tempstr == "")
+                if (str宽带拨号单多选择 == "")
                 {
                     comboBox宽带拨号单多选择.SelectedIndex = 0;
                 }
                 else
                 {
-                    comboBox宽带拨号单多选择.Text = tempstr;
+                    comboBox宽带拨号单多选择.Text = str宽带拨号单多选择;
                 }
                
                 form_换ip设置.get_配置();
@@ -584,13 +584,13 @@ namespace ipchange {
 
                        
                         #region 转文本
-                        string str1 = MainLoad.form_软件设置.checkBox更换IP快捷键.Checked.ToString()
+                        string str热键 = MainLoad.form_软件设置.checkBox更换IP快捷键.Checked.ToString()
                             + "|" + MainLoad.form_软件设置.comboBox热键2.Text.Trim();
                         if (MainLoad.form_软件设置.comboBox热键2.Text.Trim() == "") {
-                            str1 = MainLoad.form_软件设置.checkBox更换IP快捷键.Checked.ToString()
+                            str热键 = MainLoad.form_软件设置.checkBox更换IP快捷键.Checked.ToString()
                             + "|null";
                         }
-                        string str8 = checkBox启用路由器页面自动刷新功能.Checked.ToString()
+                        string str路由器刷新 = checkBox启用路由器页面自动刷新功能.Checked.ToString()
                             + "|" + textBox路由器页面自动刷新.Text;
 
                         System.Windows.Forms.Control.CheckForIllegalCrossThreadCalls = false;
@@ -600,7 +600,7 @@ namespace ipchange {
                         string strlist = get_list定时时间段();
 
                         //自动清除多少分钟前的ip地址设置
-                        string strcker自动清除多少分钟前 = this.checkBox自动清除多少分钟前的ip地址.Checked.ToString()
+                        string str自动清除多少分钟前 = this.checkBox自动清除多少分钟前的ip地址.Checked.ToString()
                             + "|" + Class_半角全角转换.ToDBC(this.textBox自动清除多少分钟前的ip地址.Text)
                             + "|" + checkBox定时清除IP地址.Checked.ToString()
                             + "|" + dateTimePicker定时清除IP地址.Value.ToString("HH:mm:ss"); 
@@ -619,11 +619,11 @@ namespace ipchange {
                         + "|" + form_自定义重新换ip.str_编码方式 
                         + "|" + form_自定义重新换ip.str_刷新间隔时间
                         ),
-                        "',server='",jiami.Encrypt(str1), 
-                        "',eighth='",jiami.Encrypt(str8),
+                        "',server='",jiami.Encrypt(str热键), 
+                        "',eighth='",jiami.Encrypt(str路由器刷新),
                         "',nine='",jiami.Encrypt(strlist),
                         "',ten='",jiami.Encrypt(this.str_第三方程序路径),
-                        "',eleven='",strcker自动清除多少分钟前.Replace("'", "''"),
+                        "',eleven='",str自动清除多少分钟前.Replace("'", "''"),
                         "'"});
 
                         #endregion
