@@ -426,7 +426,6 @@ namespace ipchange
             // selected, none of the three mobile modes is checked, and both the router LAN and
             // broadband options are disabled. In that state only mobile choices are left and none
             // is picked. Callers must stop when it returns true.
-            bool bools = false;
             if (radioButton路由器局域网上网.Checked == false)
             {
                 if (radioButton电信3G拨号.Checked == false && radioButton联通3G无线拨号.Checked == false && radioButton移动3G上网.Checked == false && radioButton路由器局域网上网.Enabled == false && radioButton_adsl家庭宽带拨号.Enabled == false)
@@ -435,7 +434,7 @@ namespace ipchange
                     return true;
                 }
             }
-            return bools;
+            return false;
         }
 
         /// <summary>
@@ -658,7 +657,7 @@ namespace ipchange
         public bool bplistip()
         {
             string ip当前 = Textip.Text.Trim();
-            string ip匹配 = Textip.Text.Trim();
+            string ip匹配 = ip当前;
             if (comboBox重复ip段.Text == "判断三个IP段")
             {
                 try
@@ -671,7 +670,6 @@ namespace ipchange
                 }
                 catch { }
             }
-            bool bool重写ip = false;
             try
             {
                 DataRow[] dr重复 = dt_ip列表.Select("ip like '" + ip匹配 + "'");
@@ -682,7 +680,7 @@ namespace ipchange
             }
             catch { }
             // A failing filter expression counts as "not repeated".
-            return bool重写ip;
+            return false;
 
         }
         /// <summary>
@@ -1155,13 +1153,12 @@ namespace ipchange
             // which restarts after 10 seconds.
             try
             {
-                Get_HttpHtml html = new Get_HttpHtml();
                 //修改计算机名称
                 Random rd = new Random();
                 int int位数 = rd.Next(10, 15);
                 string random = Class_all.RndString(int位数);
                 string beizu = RegistryStorage.ReadConfiger("beizu");
-                int aopraw = apiSetComputerNameEx(5, random);
+                apiSetComputerNameEx(5, random);
                 add_运行状态("修改计算机名称[" + random + "]成功,将在下次启动计算机时生效!");
                 if (beizu != "")
                 {
@@ -1298,10 +1295,8 @@ namespace ipchange
                 }
                 // When this flag is set, the message says automatic upgrading failed, the page at
                 // updatefrm.xzdownurl is opened, and jqm_zc.killAllProcess is called.
-                bool boolxz = Class_all.boo_下载安装升级;
-                if (boolxz)
+                if (Class_all.boo_下载安装升级)
                 {
-                    Yanshi yanshi = new Yanshi();
                     try
                     {
                         MessageBox.Show("软件自动升级失败,点击确定后到网站重新下载安装", "自动升级提示");
@@ -1319,16 +1314,14 @@ namespace ipchange
                 updatefrm frm = new updatefrm();
 
 
-                bool bool下载安装档 = Class_all.bool_需要安装升级;
-                bool bool_下载不安装 = Class_all.bool_需要升级;
                 // The install-after-download flag takes precedence over the download-only flag.
                 // Only the first also sets 下载安装更新 on the form before showing it.
-                if (bool下载安装档)
+                if (Class_all.bool_需要安装升级)
                 {
                     frm.下载安装更新 = true;
                     frm.ShowDialog();
                 }
-                else if (bool_下载不安装)
+                else if (Class_all.bool_需要升级)
                 {
                     frm.ShowDialog();
                 }
