@@ -45,7 +45,7 @@ namespace ipchange
             return get_page("config.aspx");
         }
 
-        /// <summary>路由器型号表, every value encrypted with sfsjiamdimilsd</summary>
+        /// <summary>路由器型号表, every value encrypted with jiami路由器型号</summary>
         public static DataTable get_路由器型号()
         {
             DataTable dt = new DataTable();

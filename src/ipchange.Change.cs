@@ -1176,7 +1176,7 @@ namespace ipchange
         private void set_luyouxinghao_路由器型号列表赋值()
         {
             // Fills the brand combo with the distinct brands from the router table, decrypted with
-            // sfsjiamdimilsd, and chooses the saved brand and model again.
+            // jiami路由器型号, and chooses the saved brand and model again.
             try
             {
                 this.comboBox路由器品牌型号.Items.Clear();
@@ -1184,7 +1184,7 @@ namespace ipchange
                 string[] s = GetNamesFromDataTable(Class_all.datatable路由器型号);
                 for (int i = 0; i < s.Length; i++)
                 {
-                    this.comboBox品牌.Items.Add(sfsjiamdimilsd.Decrypt(s[i]));
+                    this.comboBox品牌.Items.Add(jiami路由器型号.Decrypt(s[i]));
                 }
                 // the saved router choice
                 this.comboBox品牌.Text = RegistryStorage.ReadConfiger("comboBox品牌");
@@ -1219,7 +1219,7 @@ namespace ipchange
         #region 路由器参数
         /// <summary>
         /// Loads the connect and disconnect URLs, the POST data and the flags for the selected
-        /// router model into fields, all decrypted with sfsjiamdimilsd. Returns true only when a
+        /// router model into fields, all decrypted with jiami路由器型号. Returns true only when a
         /// connect URL is found. If no row matches, dr[0] throws, the message is logged and false
         /// is returned.
         /// </summary>
@@ -1231,12 +1231,12 @@ namespace ipchange
                 // Reset first, so a failed lookup cannot leave the previous model's URL in use.
                 url_路由器连接 = "";
                 //1.获取路由器连接地址
-                DataRow[] dr = Class_all.datatable路由器型号.Select("nb_xinghao='" + sfsjiamdimilsd.Encrypt(comboBox路由器品牌型号.Text) + "'");
+                DataRow[] dr = Class_all.datatable路由器型号.Select("nb_xinghao='" + jiami路由器型号.Encrypt(comboBox路由器品牌型号.Text) + "'");
 
                 // The lookup above encrypts the chosen model and compares it with the stored
                 // column. A match relies on Encrypt giving the same text as the stored value.
-                url_路由器连接 = sfsjiamdimilsd.Decrypt(dr[0]["Connect_Url"].ToString().Trim());
-                url编码 = sfsjiamdimilsd.Decrypt(dr[0]["urlcode"].ToString().Trim());
+                url_路由器连接 = jiami路由器型号.Decrypt(dr[0]["Connect_Url"].ToString().Trim());
+                url编码 = jiami路由器型号.Decrypt(dr[0]["urlcode"].ToString().Trim());
 
                 // An empty encoding defaults to "utf-8".
                 if (url编码 == "")
@@ -1244,25 +1244,25 @@ namespace ipchange
                     url编码 = "utf-8";
                 }
                 //路由器url的post的data数据
-                data_路由器连接 = sfsjiamdimilsd.Decrypt(dr[0]["Connect_Data"].ToString().Trim()).Replace(@"\r\n", "\r\n");
+                data_路由器连接 = jiami路由器型号.Decrypt(dr[0]["Connect_Data"].ToString().Trim()).Replace(@"\r\n", "\r\n");
 
                 // Stored values hold the two characters backslash-r-backslash-n, and these are
                 // turned into real line breaks before use.
-                url_路由器断开 = sfsjiamdimilsd.Decrypt(dr[0]["Disconnect_Url"].ToString().Trim()).Replace(@"\r\n", "\r\n");
-                data_路由器断开 = sfsjiamdimilsd.Decrypt(dr[0]["Disconnect_Data"].ToString().Trim()).Replace(@"\r\n", "\r\n");
-                host_路由器登录ip地址 = sfsjiamdimilsd.Decrypt(dr[0]["lyhost"].ToString().Trim());
-                closemsgbox = sfsjiamdimilsd.Decrypt(dr[0]["closemsgbox"].ToString().Trim());
-                str_是否可以刷新路由器 = sfsjiamdimilsd.Decrypt(dr[0]["refresh"].ToString().Trim());
-                notuser_路由器用户名 = sfsjiamdimilsd.Decrypt(dr[0]["notuser"].ToString().Trim());
+                url_路由器断开 = jiami路由器型号.Decrypt(dr[0]["Disconnect_Url"].ToString().Trim()).Replace(@"\r\n", "\r\n");
+                data_路由器断开 = jiami路由器型号.Decrypt(dr[0]["Disconnect_Data"].ToString().Trim()).Replace(@"\r\n", "\r\n");
+                host_路由器登录ip地址 = jiami路由器型号.Decrypt(dr[0]["lyhost"].ToString().Trim());
+                closemsgbox = jiami路由器型号.Decrypt(dr[0]["closemsgbox"].ToString().Trim());
+                str_是否可以刷新路由器 = jiami路由器型号.Decrypt(dr[0]["refresh"].ToString().Trim());
+                notuser_路由器用户名 = jiami路由器型号.Decrypt(dr[0]["notuser"].ToString().Trim());
                 notuser_路由器用户名 = notuser_路由器用户名.ToLower();
                 //路由器缓存
-                bool.TryParse(sfsjiamdimilsd.Decrypt(dr[0]["boolcookie"].ToString().Trim()), out ipchang_HttpHtml.boolcookie);
+                bool.TryParse(jiami路由器型号.Decrypt(dr[0]["boolcookie"].ToString().Trim()), out ipchang_HttpHtml.boolcookie);
                 // bool.TryParse writes false into these fields when a value is missing or not
                 // "true"/"false".
-                bool.TryParse(sfsjiamdimilsd.Decrypt(dr[0]["Post"].ToString().Trim()), out post_路由器);
-                bool.TryParse(sfsjiamdimilsd.Decrypt(dr[0]["webluyouhuanip"].ToString().Trim()), out web_路由器更换登录_xml换ip);
+                bool.TryParse(jiami路由器型号.Decrypt(dr[0]["Post"].ToString().Trim()), out post_路由器);
+                bool.TryParse(jiami路由器型号.Decrypt(dr[0]["webluyouhuanip"].ToString().Trim()), out web_路由器更换登录_xml换ip);
 
-                bool.TryParse(sfsjiamdimilsd.Decrypt(dr[0]["webdianji_kaitong"].ToString().Trim()), out bool_web_dianjj);
+                bool.TryParse(jiami路由器型号.Decrypt(dr[0]["webdianji_kaitong"].ToString().Trim()), out bool_web_dianjj);
                 if (url_路由器连接 == "")
                 {
                     bool找到连接地址 = false;

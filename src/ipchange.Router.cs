@@ -79,9 +79,9 @@ namespace ipchange
         private void comboBox品牌_SelectedIndexChanged(object sender, EventArgs e)
         {
             comboBox路由器品牌型号.Items.Clear();
-            foreach (DataRow dr in Class_all.datatable路由器型号.Select("pinpai='" + sfsjiamdimilsd.Encrypt(comboBox品牌.Text) + "'"))
+            foreach (DataRow dr in Class_all.datatable路由器型号.Select("pinpai='" + jiami路由器型号.Encrypt(comboBox品牌.Text) + "'"))
             {
-                comboBox路由器品牌型号.Items.Add(sfsjiamdimilsd.Decrypt(dr["nb_xinghao"].ToString()));
+                comboBox路由器品牌型号.Items.Add(jiami路由器型号.Decrypt(dr["nb_xinghao"].ToString()));
             }
             if (bool_软件是否加载完)
             {

@@ -1,6 +1,6 @@
 /*
  * The two text ciphers of the account service: jiami for the account's stored settings and
- * sfsjiamdimilsd for the router model table. Both are AES with a fixed key and IV, so the same text
+ * jiami路由器型号 for the router model table. Both are AES with a fixed key and IV, so the same text
  * always gives the same Base64 output (get_路由器型号数据 looks a model up by its encrypted name).
  */
 using System;
@@ -64,7 +64,7 @@ namespace ipchange
     }
 
     /// <summary>路由器型号表加密</summary>
-    public static class sfsjiamdimilsd
+    public static class jiami路由器型号
     {
         private static readonly TextCipher cipher = new TextCipher("ipchange-luyou");
         public static string Encrypt(string text) { return cipher.Encrypt(text); }

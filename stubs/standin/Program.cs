@@ -217,7 +217,7 @@ namespace standin
             foreach (string[] f in Models())
             {
                 DataRow r = t.NewRow();
-                for (int i = 0; i < Columns.Length; i++) r[i] = sfsjiamdimilsd.Encrypt(f[i]);
+                for (int i = 0; i < Columns.Length; i++) r[i] = jiami路由器型号.Encrypt(f[i]);
                 t.Rows.Add(r);
             }
             using (var w = new StringWriter())
