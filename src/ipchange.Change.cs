@@ -99,7 +99,7 @@ namespace ipchange
                 }
                 catch { }
 
-                //8.自定义换ip参数
+                //自定义换ip参数
                 try
                 {
                     string six自定义url = GetWebService.GetKeyValue(GetWebService.user_datatable, "six");
@@ -115,7 +115,7 @@ namespace ipchange
                     form_自定义重新换ip.str_刷新间隔时间 = six自定义url.Split('|')[3];
                 }
                 catch { }
-                //10.换ip延迟时间
+                //换ip延迟时间
                 try
                 {
                     Textystime.Text = GetWebService.GetKeyValue(GetWebService.user_datatable, "five");
@@ -125,7 +125,7 @@ namespace ipchange
                     Texttime_隔几秒换一次IP = textBox_隔几秒换一次IP.Value.ToString();
                 }
                 catch { }
-                //13.软件参数
+                //软件参数
                 try
                 {
                     serverstr = jiami.Decrypt(GetWebService.GetKeyValue(GetWebService.user_datatable, "server"));
@@ -146,7 +146,7 @@ namespace ipchange
                 }
                 catch { }
 
-                //14.路由器参数
+                //路由器参数
 
                 try
                 {
@@ -159,7 +159,7 @@ namespace ipchange
                     }
                 }
                 catch { }
-                //设置12.定时时间段参数
+                //设置定时时间段参数
                 try
                 {
                     // The whole decrypted string is passed through, and set_list定时时间段 does its own
@@ -168,14 +168,14 @@ namespace ipchange
                     set_list定时时间段(nine定时时间段);
                 }
                 catch { }
-                //设置15.调用第三方程序参数
+                //设置调用第三方程序参数
                 try
                 {
                     str_第三方程序路径 = jiami.Decrypt(GetWebService.GetKeyValue(GetWebService.user_datatable, "ten"));
                 }
                 catch { }
 
-                //设置16.清除ip地址参数
+                //设置清除ip地址参数
                 try
                 {
                     // Unlike most keys, "eleven" is stored unencrypted. Its format is
@@ -226,9 +226,9 @@ namespace ipchange
                 //写人速度网络如果没注册
                 if (Class_all.bool是否已注册 == false)
                 {
-                    //5）推广信息
+                    //推广信息
                     soft_tuiguan.int_softmax_每次推荐数 = int.Parse(GetWebService.GetKeyValue(GetWebService.ipchange_datatable, "softmax"));
-                    //6）软件试用期设置
+                    //软件试用期设置
                     frm_免费使用提示.int_waittimer_sy = int.Parse(GetWebService.GetKeyValue(GetWebService.ipchange_datatable, "waittimer_sy"));
                     // Trial wait times come from ipchange_datatable. int.Parse throws if a key is
                     // missing or not numeric, which sends control to the failure branch.
@@ -1230,7 +1230,7 @@ namespace ipchange
             {
                 // Reset first, so a failed lookup cannot leave the previous model's URL in use.
                 url_路由器连接 = "";
-                //1.获取路由器连接地址
+                //获取路由器连接地址
                 DataRow[] dr = Class_all.datatable路由器型号.Select("nb_xinghao='" + jiami路由器型号.Encrypt(comboBox路由器品牌型号.Text) + "'");
 
                 // The lookup above encrypts the chosen model and compares it with the stored
